@@ -2,8 +2,6 @@
 #region Designer generated code
 
 using pb = global::Google.ProtocolBuffers;
-using pbc = global::Google.ProtocolBuffers.Collections;
-using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace raltenix.unitycommunication {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

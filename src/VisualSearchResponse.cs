@@ -143,43 +143,43 @@ namespace raltenix.unitycommunication {
       }
       #region MessageLite methods
       public static VisualSearchResponse ParseFrom(pb::ByteString data) {
-        return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+        return CreateBuilder().MergeFrom(data).BuildParsed();
       }
       
       public static VisualSearchResponse ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-        return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+        return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
       }
       
       public static VisualSearchResponse ParseFrom(byte[] data) {
-        return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+        return CreateBuilder().MergeFrom(data).BuildParsed();
       }
       
       public static VisualSearchResponse ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-        return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+        return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
       }
       
       public static VisualSearchResponse ParseFrom(global::System.IO.Stream input) {
-        return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+        return CreateBuilder().MergeFrom(input).BuildParsed();
       }
       
       public static VisualSearchResponse ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-        return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+        return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
       }
       
       public static VisualSearchResponse ParseDelimitedFrom(global::System.IO.Stream input) {
-        return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+        return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
       }
       
       public static VisualSearchResponse ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-        return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+        return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
       }
       
       public static VisualSearchResponse ParseFrom(pb::ICodedInputStream input) {
-        return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+        return CreateBuilder().MergeFrom(input).BuildParsed();
       }
       
       public static VisualSearchResponse ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-        return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+        return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
       }
       private VisualSearchResponse MakeReadOnly() {
         return this;

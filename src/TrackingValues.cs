@@ -2,7 +2,6 @@
 #region Designer generated code
 
 using pb = global::Google.ProtocolBuffers;
-using scg = global::System.Collections.Generic;
 namespace raltenix.unitycommunication {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class TrackingValues : pb::GeneratedMessageLite<TrackingValues, TrackingValues.Builder> {
@@ -184,7 +183,6 @@ namespace raltenix.unitycommunication {
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      int size = SerializedSize;
       string[] field_names = _trackingValuesFieldNames;
       if (hasState) {
         output.WriteInt32(1, field_names[7], State);

@@ -72,7 +72,6 @@ namespace raltenix.unitycommunication {
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      int size = SerializedSize;
       string[] field_names = _vector3dFieldNames;
       if (hasX) {
         output.WriteDouble(1, field_names[0], X);

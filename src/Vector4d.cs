@@ -84,7 +84,6 @@ namespace raltenix.unitycommunication {
     }
     
     public override void WriteTo(pb::ICodedOutputStream output) {
-      int size = SerializedSize;
       string[] field_names = _vector4dFieldNames;
       if (hasX) {
         output.WriteDouble(1, field_names[1], X);

@@ -72,7 +72,6 @@ namespace raltenix.unitycommunication {
       }
       
       public override void WriteTo(pb::ICodedOutputStream output) {
-        int size = SerializedSize;
         string[] field_names = _visualSearchResponseFieldNames;
         if (hasTrackingConfigurationName) {
           output.WriteString(1, field_names[2], TrackingConfigurationName);

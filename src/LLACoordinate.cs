@@ -74,13 +74,13 @@ namespace raltenix.unitycommunication {
     public override void WriteTo(pb::ICodedOutputStream output) {
       string[] field_names = _lLACoordinateFieldNames;
       if (hasLatitude) {
-        output.WriteDouble(1, field_names[1], Latitude);
+        output.WriteDouble(LatitudeFieldNumber, field_names[1], Latitude);
       }
       if (hasLongitude) {
-        output.WriteDouble(2, field_names[2], Longitude);
+        output.WriteDouble(LongitudeFieldNumber, field_names[2], Longitude);
       }
       if (hasAltitude) {
-        output.WriteDouble(3, field_names[0], Altitude);
+        output.WriteDouble(AltitudeFieldNumber, field_names[0], Altitude);
       }
     }
     
@@ -91,13 +91,13 @@ namespace raltenix.unitycommunication {
         
         size = 0;
         if (hasLatitude) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(1, Latitude);
+          size += pb::CodedOutputStream.ComputeDoubleSize(LatitudeFieldNumber, Latitude);
         }
         if (hasLongitude) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(2, Longitude);
+          size += pb::CodedOutputStream.ComputeDoubleSize(LongitudeFieldNumber, Longitude);
         }
         if (hasAltitude) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(3, Altitude);
+          size += pb::CodedOutputStream.ComputeDoubleSize(AltitudeFieldNumber, Altitude);
         }
         memoizedSerializedSize = size;
         return size;

@@ -185,40 +185,40 @@ namespace raltenix.unitycommunication {
     public override void WriteTo(pb::ICodedOutputStream output) {
       string[] field_names = _trackingValuesFieldNames;
       if (hasState) {
-        output.WriteInt32(1, field_names[7], State);
+        output.WriteInt32(StateFieldNumber, field_names[7], State);
       }
       if (hasTranslation) {
-        output.WriteMessage(2, field_names[11], Translation);
+        output.WriteMessage(TranslationFieldNumber, field_names[11], Translation);
       }
       if (hasRotation) {
-        output.WriteMessage(3, field_names[5], Rotation);
+        output.WriteMessage(RotationFieldNumber, field_names[5], Rotation);
       }
       if (hasLlaCoordinate) {
-        output.WriteMessage(4, field_names[3], LlaCoordinate);
+        output.WriteMessage(LlaCoordinateFieldNumber, field_names[3], LlaCoordinate);
       }
       if (hasQuality) {
-        output.WriteFloat(5, field_names[4], Quality);
+        output.WriteFloat(QualityFieldNumber, field_names[4], Quality);
       }
       if (hasTimeElapsed) {
-        output.WriteDouble(6, field_names[8], TimeElapsed);
+        output.WriteDouble(TimeElapsedFieldNumber, field_names[8], TimeElapsed);
       }
       if (hasTrackingTimeMs) {
-        output.WriteDouble(7, field_names[10], TrackingTimeMs);
+        output.WriteDouble(TrackingTimeMsFieldNumber, field_names[10], TrackingTimeMs);
       }
       if (hasTimestampInSeconds) {
-        output.WriteDouble(8, field_names[9], TimestampInSeconds);
+        output.WriteDouble(TimestampInSecondsFieldNumber, field_names[9], TimestampInSeconds);
       }
       if (hasCoordinateSystemID) {
-        output.WriteInt32(9, field_names[1], CoordinateSystemID);
+        output.WriteInt32(CoordinateSystemIDFieldNumber, field_names[1], CoordinateSystemID);
       }
       if (hasCosName) {
-        output.WriteString(10, field_names[2], CosName);
+        output.WriteString(CosNameFieldNumber, field_names[2], CosName);
       }
       if (hasAdditionalValues) {
-        output.WriteString(11, field_names[0], AdditionalValues);
+        output.WriteString(AdditionalValuesFieldNumber, field_names[0], AdditionalValues);
       }
       if (hasSensor) {
-        output.WriteString(12, field_names[6], Sensor);
+        output.WriteString(SensorFieldNumber, field_names[6], Sensor);
       }
     }
     
@@ -229,40 +229,40 @@ namespace raltenix.unitycommunication {
         
         size = 0;
         if (hasState) {
-          size += pb::CodedOutputStream.ComputeInt32Size(1, State);
+          size += pb::CodedOutputStream.ComputeInt32Size(StateFieldNumber, State);
         }
         if (hasTranslation) {
-          size += pb::CodedOutputStream.ComputeMessageSize(2, Translation);
+          size += pb::CodedOutputStream.ComputeMessageSize(TranslationFieldNumber, Translation);
         }
         if (hasRotation) {
-          size += pb::CodedOutputStream.ComputeMessageSize(3, Rotation);
+          size += pb::CodedOutputStream.ComputeMessageSize(RotationFieldNumber, Rotation);
         }
         if (hasLlaCoordinate) {
-          size += pb::CodedOutputStream.ComputeMessageSize(4, LlaCoordinate);
+          size += pb::CodedOutputStream.ComputeMessageSize(LlaCoordinateFieldNumber, LlaCoordinate);
         }
         if (hasQuality) {
-          size += pb::CodedOutputStream.ComputeFloatSize(5, Quality);
+          size += pb::CodedOutputStream.ComputeFloatSize(QualityFieldNumber, Quality);
         }
         if (hasTimeElapsed) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(6, TimeElapsed);
+          size += pb::CodedOutputStream.ComputeDoubleSize(TimeElapsedFieldNumber, TimeElapsed);
         }
         if (hasTrackingTimeMs) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(7, TrackingTimeMs);
+          size += pb::CodedOutputStream.ComputeDoubleSize(TrackingTimeMsFieldNumber, TrackingTimeMs);
         }
         if (hasTimestampInSeconds) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(8, TimestampInSeconds);
+          size += pb::CodedOutputStream.ComputeDoubleSize(TimestampInSecondsFieldNumber, TimestampInSeconds);
         }
         if (hasCoordinateSystemID) {
-          size += pb::CodedOutputStream.ComputeInt32Size(9, CoordinateSystemID);
+          size += pb::CodedOutputStream.ComputeInt32Size(CoordinateSystemIDFieldNumber, CoordinateSystemID);
         }
         if (hasCosName) {
-          size += pb::CodedOutputStream.ComputeStringSize(10, CosName);
+          size += pb::CodedOutputStream.ComputeStringSize(CosNameFieldNumber, CosName);
         }
         if (hasAdditionalValues) {
-          size += pb::CodedOutputStream.ComputeStringSize(11, AdditionalValues);
+          size += pb::CodedOutputStream.ComputeStringSize(AdditionalValuesFieldNumber, AdditionalValues);
         }
         if (hasSensor) {
-          size += pb::CodedOutputStream.ComputeStringSize(12, Sensor);
+          size += pb::CodedOutputStream.ComputeStringSize(SensorFieldNumber, Sensor);
         }
         memoizedSerializedSize = size;
         return size;

@@ -74,13 +74,13 @@ namespace raltenix.unitycommunication {
     public override void WriteTo(pb::ICodedOutputStream output) {
       string[] field_names = _vector3dFieldNames;
       if (hasX) {
-        output.WriteDouble(1, field_names[0], X);
+        output.WriteDouble(XFieldNumber, field_names[0], X);
       }
       if (hasY) {
-        output.WriteDouble(2, field_names[1], Y);
+        output.WriteDouble(YFieldNumber, field_names[1], Y);
       }
       if (hasZ) {
-        output.WriteDouble(3, field_names[2], Z);
+        output.WriteDouble(ZFieldNumber, field_names[2], Z);
       }
     }
     
@@ -91,13 +91,13 @@ namespace raltenix.unitycommunication {
         
         size = 0;
         if (hasX) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(1, X);
+          size += pb::CodedOutputStream.ComputeDoubleSize(XFieldNumber, X);
         }
         if (hasY) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(2, Y);
+          size += pb::CodedOutputStream.ComputeDoubleSize(YFieldNumber, Y);
         }
         if (hasZ) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(3, Z);
+          size += pb::CodedOutputStream.ComputeDoubleSize(ZFieldNumber, Z);
         }
         memoizedSerializedSize = size;
         return size;

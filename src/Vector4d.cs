@@ -86,16 +86,16 @@ namespace raltenix.unitycommunication {
     public override void WriteTo(pb::ICodedOutputStream output) {
       string[] field_names = _vector4dFieldNames;
       if (hasX) {
-        output.WriteDouble(1, field_names[1], X);
+        output.WriteDouble(XFieldNumber, field_names[1], X);
       }
       if (hasY) {
-        output.WriteDouble(2, field_names[2], Y);
+        output.WriteDouble(YFieldNumber, field_names[2], Y);
       }
       if (hasZ) {
-        output.WriteDouble(3, field_names[3], Z);
+        output.WriteDouble(ZFieldNumber, field_names[3], Z);
       }
       if (hasW) {
-        output.WriteDouble(4, field_names[0], W);
+        output.WriteDouble(WFieldNumber, field_names[0], W);
       }
     }
     
@@ -106,16 +106,16 @@ namespace raltenix.unitycommunication {
         
         size = 0;
         if (hasX) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(1, X);
+          size += pb::CodedOutputStream.ComputeDoubleSize(XFieldNumber, X);
         }
         if (hasY) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(2, Y);
+          size += pb::CodedOutputStream.ComputeDoubleSize(YFieldNumber, Y);
         }
         if (hasZ) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(3, Z);
+          size += pb::CodedOutputStream.ComputeDoubleSize(ZFieldNumber, Z);
         }
         if (hasW) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(4, W);
+          size += pb::CodedOutputStream.ComputeDoubleSize(WFieldNumber, W);
         }
         memoizedSerializedSize = size;
         return size;

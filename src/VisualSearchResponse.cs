@@ -74,16 +74,16 @@ namespace raltenix.unitycommunication {
       public override void WriteTo(pb::ICodedOutputStream output) {
         string[] field_names = _visualSearchResponseFieldNames;
         if (hasTrackingConfigurationName) {
-          output.WriteString(1, field_names[2], TrackingConfigurationName);
+          output.WriteString(TrackingConfigurationNameFieldNumber, field_names[2], TrackingConfigurationName);
         }
         if (hasTrackingConfiguration) {
-          output.WriteString(2, field_names[1], TrackingConfiguration);
+          output.WriteString(TrackingConfigurationFieldNumber, field_names[1], TrackingConfiguration);
         }
         if (hasVisualSearchScore) {
-          output.WriteFloat(3, field_names[3], VisualSearchScore);
+          output.WriteFloat(VisualSearchScoreFieldNumber, field_names[3], VisualSearchScore);
         }
         if (hasMetadata) {
-          output.WriteString(4, field_names[0], Metadata);
+          output.WriteString(MetadataFieldNumber, field_names[0], Metadata);
         }
       }
       
@@ -95,16 +95,16 @@ namespace raltenix.unitycommunication {
           
           size = 0;
           if (hasTrackingConfigurationName) {
-            size += pb::CodedOutputStream.ComputeStringSize(1, TrackingConfigurationName);
+            size += pb::CodedOutputStream.ComputeStringSize(TrackingConfigurationNameFieldNumber, TrackingConfigurationName);
           }
           if (hasTrackingConfiguration) {
-            size += pb::CodedOutputStream.ComputeStringSize(2, TrackingConfiguration);
+            size += pb::CodedOutputStream.ComputeStringSize(TrackingConfigurationFieldNumber, TrackingConfiguration);
           }
           if (hasVisualSearchScore) {
-            size += pb::CodedOutputStream.ComputeFloatSize(3, VisualSearchScore);
+            size += pb::CodedOutputStream.ComputeFloatSize(VisualSearchScoreFieldNumber, VisualSearchScore);
           }
           if (hasMetadata) {
-            size += pb::CodedOutputStream.ComputeStringSize(4, Metadata);
+            size += pb::CodedOutputStream.ComputeStringSize(MetadataFieldNumber, Metadata);
           }
           memoizedSerializedSize = size;
           return size;
